@@ -207,9 +207,6 @@ namespace OpenAccessModel
 
 namespace OpenAccessModel {
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     
     
     public partial class Customer {

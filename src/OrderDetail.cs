@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Metadata;
 
 namespace OpenAccessModel {
 /// <summary>
@@ -439,6 +438,9 @@ public class OrderDetail
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(Telerik.OpenAccess.IObjectId id) {
+		Telerik.OpenAccess.ObjectId localId = (Telerik.OpenAccess.ObjectId)id;
+		localId[0] = this._orderID;
+		localId[1] = this._productID;
 	}
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]

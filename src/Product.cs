@@ -5,9 +5,6 @@ using System.ComponentModel;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 namespace OpenAccessModel
 {
 	/// <summary>
