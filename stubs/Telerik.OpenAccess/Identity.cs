@@ -63,73 +63,56 @@ namespace Telerik.OpenAccess
 
 namespace Telerik.OpenAccess.RT.OID
 {
-    /// <summary>The id of a class whose key is a single int field.</summary>
-    public class IntIdentity : IObjectId
+    /// <summary>The id of a class whose key is a single field.</summary>
+    public abstract class SingleFieldIdentity<T> : IObjectId
     {
         private readonly Type type;
-        private readonly int key;
+        private readonly T key;
 
-        public IntIdentity(Type type, int key)
+        protected SingleFieldIdentity(Type type, T key)
         {
             this.type = type;
             this.key = key;
+        }
+
+        public T getKey()
+        {
+            return key;
+        }
+
+        public override bool Equals(object obj)
+        {
+            return obj is SingleFieldIdentity<T> other && other.type == type && Equals(other.key, key);
+        }
+
+        public override int GetHashCode()
+        {
+            return HashCode.Combine(type, key);
+        }
+
+        public override string ToString()
+        {
+            return Convert.ToString(key, CultureInfo.InvariantCulture);
+        }
+    }
+
+    /// <summary>The id of a class whose key is a single int field.</summary>
+    public class IntIdentity : SingleFieldIdentity<int>
+    {
+        public IntIdentity(Type type, int key) : base(type, key)
+        {
         }
 
         public IntIdentity(Type type, string key) : this(type, int.Parse(key, CultureInfo.InvariantCulture))
         {
         }
-
-        public int getKey()
-        {
-            return key;
-        }
-
-        public override bool Equals(object obj)
-        {
-            return obj is IntIdentity other && other.type == type && other.key == key;
-        }
-
-        public override int GetHashCode()
-        {
-            return HashCode.Combine(type, key);
-        }
-
-        public override string ToString()
-        {
-            return key.ToString(CultureInfo.InvariantCulture);
-        }
     }
 
     /// <summary>The id of a class whose key is a single string field.</summary>
-    public class StringIdentity : IObjectId
+    public class StringIdentity : SingleFieldIdentity<string>
     {
-        private readonly Type type;
-        private readonly string key;
-
-        public StringIdentity(Type type, string key)
+        public StringIdentity(Type type, string key) : base(type, key)
         {
-            this.type = type;
-            this.key = key;
-        }
-
-        public string getKey()
-        {
-            return key;
-        }
-
-        public override bool Equals(object obj)
-        {
-            return obj is StringIdentity other && other.type == type && other.key == key;
-        }
-
-        public override int GetHashCode()
-        {
-            return HashCode.Combine(type, key);
-        }
-
-        public override string ToString()
-        {
-            return key;
         }
     }
 }
