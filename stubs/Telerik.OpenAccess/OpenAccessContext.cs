@@ -106,13 +106,23 @@ namespace Telerik.OpenAccess
                     if (group.Count() > 1 || Records(group.First().Key.GetType()).ContainsKey(group.Key))
                         throw new InvalidOperationException("An object with the id " + group.Key + " of " + group.First().Key.GetType().Name + " is already stored.");
                 }
+                foreach (var (pc, entry) in entries.Where(e => !e.Value.IsNew && !e.Value.IsDeleted))
+                {
+                    if (!entry.Id.Equals(pc.OpenAccessEnhancedNewObjectIdInstance()))
+                        throw new InvalidOperationException("The key of the stored " + pc.GetType().Name + " " + entry.Id + " can't be changed.");
+                }
                 foreach (var (pc, values) in provided)
                 {
                     Entry entry = entries[pc];
                     IObjectId id = entry.IsNew ? newIds[pc] : entry.Id;
                     var records = Records(pc.GetType());
                     if (!records.TryGetValue(id, out object[] record))
+                    {
+                        // A stored object that another context has deleted since stays deleted.
+                        if (!entry.IsNew)
+                            continue;
                         records[id] = record = new object[values.Length];
+                    }
                     for (int slot = 0; slot < values.Length; slot++)
                     {
                         if (entry.Loaded[slot])
@@ -165,7 +175,7 @@ namespace Telerik.OpenAccess
                 case byte[] bytes:
                     return bytes.Clone();
                 case IEnumerable list when !(value is string):
-                    return list.Cast<object>().Select(o => ToStored(o, newIds)).ToList();
+                    return list.Cast<object>().Select(o => ToStored(o, newIds)).Where(id => id != null).ToList();
                 default:
                     return value;
             }

@@ -119,6 +119,11 @@ namespace OpenAccessModel.Tests
             product.OpenAccessEnhancedMakeDirty("ProductName");
             Assert.True(product.OpenAccessEnhancedIsDirty("ProductName"));
             Assert.True(product.OpenAccessEnhancedIsTransactional());
+
+            // The key of a stored object is its id: a change to it is refused, not lost.
+            product.ProductID = 401;
+            Assert.Throws<InvalidOperationException>(() => model.SaveChanges());
+            Assert.Single(new EntitiesModel().Products.Where(p => p.ProductID == 400));
         }
 
         [Fact]
@@ -127,11 +132,20 @@ namespace OpenAccessModel.Tests
             SaveCategoryWithProducts(500, "Deleted");
             var model = new EntitiesModel();
             var product = model.Products.Single(p => p.ProductID == 500);
+            var stale = new EntitiesModel();
+            stale.Products.Single(p => p.ProductID == 500);
+            var category = model.Categories.Single(c => c.CategoryID == 500);
+            var unsaved = new Product { ProductID = 501 };
+            category.Products.Add(unsaved);
+            model.Add(unsaved);
+            model.Delete(unsaved);
             model.Delete(product);
             Assert.True(product.OpenAccessEnhancedIsDeleted());
             Assert.True(product.OpenAccessEnhancedIsTransactional());
             Assert.Single(new EntitiesModel().Products.Where(p => p.ProductID == 500));
             model.SaveChanges();
+            Assert.Empty(new EntitiesModel().Categories.Single(c => c.CategoryID == 500).Products);
+            stale.SaveChanges();
             Assert.Empty(new EntitiesModel().Products.Where(p => p.ProductID == 500));
             Assert.False(product.OpenAccessEnhancedIsPersistent());
             Assert.False(product.OpenAccessEnhancedIsDeleted());
