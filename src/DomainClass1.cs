@@ -227,7 +227,7 @@ namespace OpenAccessModel
                     // ReplacingField dereferences the state manager, so these methods expect one
                     // to be attached.
                     case 0: this._fPISFS = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber); break; 
-                    case 1: this._s = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber); break; 
+                    case 1: this._s = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber); break; 
                     default: throw new global::System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)"); 
                 }
     	}
@@ -344,7 +344,7 @@ namespace OpenAccessModel
 		global::Telerik.OpenAccess.RT.OID.IntIdentity identity = (global::Telerik.OpenAccess.RT.OID.IntIdentity) id;
 		// FPISFS is the key field. Its value is taken from the identity and written straight to
 		// the backing field, bypassing change tracking.
-		this._fPISFS = (int)identity.getKey();
+		this._fPISFS = identity.getKey();
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -436,7 +436,7 @@ namespace OpenAccessModel {
       if (sm != null) {
         int slot = 4 + OpenAccessEnhancedInheritedFieldCount;
         if (!sm.IsLoaded(owner, slot))
-        return ((global::OpenAccessModel.Employee)(sm.GetObjectField(owner, slot, (object)owner._employee1)));
+        return ((global::OpenAccessModel.Employee)(sm.GetObjectField(owner, slot, owner._employee1)));
       }
       return owner._employee1;
     }
@@ -447,7 +447,7 @@ namespace OpenAccessModel {
       if (sm != null) {
         // Both old and new references are passed as object so a single SetObjectField can serve
         // every reference slot.
-        sm.SetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, (object)owner._employee1, (object)value); return;
+        sm.SetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._employee1, value); return;
       }
       owner._employee1 = value;
     }
@@ -484,7 +484,7 @@ namespace OpenAccessModel {
       if (sm != null) {
         int slot = 6 + OpenAccessEnhancedInheritedFieldCount;
         if (!sm.IsLoaded(owner, slot))
-        return ((global::System.Collections.Generic.IList<global::OpenAccessModel.Employee>)(sm.GetObjectField(owner, slot, (object)owner._employees)));
+        return ((global::System.Collections.Generic.IList<global::OpenAccessModel.Employee>)(sm.GetObjectField(owner, slot, owner._employees)));
       }
       return owner._employees;
     }
@@ -497,7 +497,7 @@ namespace OpenAccessModel {
     public static void OpenAccessEnhancedSet_employees(global::OpenAccessModel.Employee owner, global::System.Collections.Generic.IList<global::OpenAccessModel.Employee> value) {
       global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
       if (sm != null) {
-        sm.SetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, (object)owner._employees, (object)value); return;
+        sm.SetObjectField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._employees, value); return;
       }
       owner._employees = value;
     }
@@ -652,7 +652,7 @@ namespace OpenAccessModel {
       if (sm != null) {
         int slot = 13 + OpenAccessEnhancedInheritedFieldCount;
         if (!sm.IsLoaded(owner, slot))
-        return ((global::System.Collections.Generic.IList<global::OpenAccessModel.Order>)(sm.GetObjectField(owner, slot, (object)owner._orders)));
+        return ((global::System.Collections.Generic.IList<global::OpenAccessModel.Order>)(sm.GetObjectField(owner, slot, owner._orders)));
       }
       return owner._orders;
     }
@@ -661,7 +661,7 @@ namespace OpenAccessModel {
     public static void OpenAccessEnhancedSet_orders(global::OpenAccessModel.Employee owner, global::System.Collections.Generic.IList<global::OpenAccessModel.Order> value) {
       global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
       if (sm != null) {
-        sm.SetObjectField(owner, 13 + OpenAccessEnhancedInheritedFieldCount, (object)owner._orders, (object)value); return;
+        sm.SetObjectField(owner, 13 + OpenAccessEnhancedInheritedFieldCount, owner._orders, value); return;
       }
       owner._orders = value;
     }
@@ -676,7 +676,7 @@ namespace OpenAccessModel {
       if (sm != null) {
         int slot = 14 + OpenAccessEnhancedInheritedFieldCount;
         if (!sm.IsLoaded(owner, slot))
-        return ((byte[])(sm.GetObjectField(owner, slot, (object)owner._photo)));
+        return ((byte[])(sm.GetObjectField(owner, slot, owner._photo)));
       }
       return owner._photo;
     }
@@ -685,7 +685,7 @@ namespace OpenAccessModel {
     public static void OpenAccessEnhancedSet_photo(global::OpenAccessModel.Employee owner, byte[] value) {
       global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
       if (sm != null) {
-        sm.SetObjectField(owner, 14 + OpenAccessEnhancedInheritedFieldCount, (object)owner._photo, (object)value); return;
+        sm.SetObjectField(owner, 14 + OpenAccessEnhancedInheritedFieldCount, owner._photo, value); return;
       }
       owner._photo = value;
     }
@@ -797,7 +797,7 @@ namespace OpenAccessModel {
       if (sm != null) {
         int slot = 19 + OpenAccessEnhancedInheritedFieldCount;
         if (!sm.IsLoaded(owner, slot))
-        return ((global::System.Collections.Generic.IList<global::OpenAccessModel.Territory>)(sm.GetObjectField(owner, slot, (object)owner._territories)));
+        return ((global::System.Collections.Generic.IList<global::OpenAccessModel.Territory>)(sm.GetObjectField(owner, slot, owner._territories)));
       }
       return owner._territories;
     }
@@ -806,7 +806,7 @@ namespace OpenAccessModel {
     public static void OpenAccessEnhancedSet_territories(global::OpenAccessModel.Employee owner, global::System.Collections.Generic.IList<global::OpenAccessModel.Territory> value) {
       global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
       if (sm != null) {
-        sm.SetObjectField(owner, 19 + OpenAccessEnhancedInheritedFieldCount, (object)owner._territories, (object)value); return;
+        sm.SetObjectField(owner, 19 + OpenAccessEnhancedInheritedFieldCount, owner._territories, value); return;
       }
       owner._territories = value;
     }
@@ -945,11 +945,11 @@ namespace OpenAccessModel {
         case 3: 
           this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._country); return;
         case 4: 
-          this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)this._employee1); return;
+          this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._employee1); return;
         case 5: 
           this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, this._employeeID); return;
         case 6: 
-          this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)this._employees); return;
+          this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._employees); return;
         case 7: 
           this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._extension); return;
         case 8: 
@@ -963,9 +963,9 @@ namespace OpenAccessModel {
         case 12: 
           this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._notes); return;
         case 13: 
-          this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)this._orders); return;
+          this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._orders); return;
         case 14: 
-          this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)this._photo); return;
+          this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._photo); return;
         case 15: 
           this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._photoPath); return;
         case 16: 
@@ -975,7 +975,7 @@ namespace OpenAccessModel {
         case 18: 
           this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this._reportsTo); return;
         case 19: 
-          this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)this._territories); return;
+          this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._territories); return;
         case 20: 
           this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._title); return;
         case 21: 

@@ -470,7 +470,7 @@ namespace OpenAccessModel
         {
             // The cast fails if an id of another identity type is passed in.
             Telerik.OpenAccess.RT.OID.StringIdentity oid = (Telerik.OpenAccess.RT.OID.StringIdentity)id;
-            _territoryID = (string) oid.getKey();
+            _territoryID = oid.getKey();
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

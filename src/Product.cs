@@ -246,7 +246,7 @@ namespace OpenAccessModel
 		public static OpenAccessModel.Category OpenAccessEnhancedGet_category(Product owner)
 		{
 			StateManager sm = owner.OpenAccessEnhancedStateManager;
-			if ((object)sm != null)
+			if (sm != null)
 			{
 				// Slot numbers are this class's own order, alphabetical by field, offset by the
 				// inherited count. Category is slot 0. They must match the fieldInfos array in the
@@ -265,7 +265,7 @@ namespace OpenAccessModel
 		public static void OpenAccessEnhancedSet_category(Product owner, OpenAccessModel.Category value)
 		{
 			StateManager sm = owner.OpenAccessEnhancedStateManager;
-			if ((object)sm != null)
+			if (sm != null)
 			{
 				// With a state manager attached, the write is handed over entirely and the backing
 				// field is not assigned here. The state manager receives both the old and the new
@@ -285,7 +285,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					int fieldIndex = 1 + OpenAccessEnhancedInheritedFieldCount;
 					if (!sm.IsLoaded(owner, fieldIndex))
@@ -304,7 +304,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					sm.SetNullableField<int>(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._categoryID,  value);
 					return;
@@ -319,11 +319,11 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					int fieldIndex = 2 + OpenAccessEnhancedInheritedFieldCount;
 					if (!sm.IsLoaded(owner, fieldIndex))
-						return (bool)sm.GetField<bool>(owner, fieldIndex, owner._discontinued);
+						return sm.GetField<bool>(owner, fieldIndex, owner._discontinued);
 				}
 			}
 			return owner._discontinued;
@@ -335,7 +335,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					sm.SetField<bool>(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._discontinued,  value);
 					return;
@@ -350,7 +350,7 @@ namespace OpenAccessModel
 			// Reference and collection getters check only for a state manager, ignoring the flags,
 			// so related objects load lazily whenever the product is attached.
 			StateManager sm = owner.OpenAccessEnhancedStateManager;
-			if ((object)sm != null)
+			if (sm != null)
 			{
 				int fieldIndex = 3 + OpenAccessEnhancedInheritedFieldCount;
 				if (!sm.IsLoaded(owner, fieldIndex))
@@ -363,7 +363,7 @@ namespace OpenAccessModel
 		public static void OpenAccessEnhancedSet_orderDetails(Product owner, System.Collections.Generic.IList<OpenAccessModel.OrderDetail> value)
 		{
 			StateManager sm = owner.OpenAccessEnhancedStateManager;
-			if ((object)sm != null)
+			if (sm != null)
 			{
 				sm.SetObjectField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._orderDetails, value);
 				return;
@@ -385,7 +385,7 @@ namespace OpenAccessModel
 			// Unlike the other scalar setters, this one does not test the flags. Any attached
 			// state manager receives the write.
 			StateManager sm = owner.OpenAccessEnhancedStateManager;
-			if ((object)sm != null)
+			if (sm != null)
 			{
 				sm.SetField<int>(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._productID,  value);
 				return;
@@ -399,11 +399,11 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					int fieldIndex = 5 + OpenAccessEnhancedInheritedFieldCount;
 					if (!sm.IsLoaded(owner, fieldIndex))
-						return (string)sm.GetStringField(owner, fieldIndex, owner._productName);
+						return sm.GetStringField(owner, fieldIndex, owner._productName);
 				}
 			}
 			return owner._productName;
@@ -415,7 +415,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					sm.SetStringField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._productName,  value);
 					return;
@@ -430,11 +430,11 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					int fieldIndex = 6 + OpenAccessEnhancedInheritedFieldCount;
 					if (!sm.IsLoaded(owner, fieldIndex))
-						return (string)sm.GetStringField(owner, fieldIndex, owner._quantityPerUnit);
+						return sm.GetStringField(owner, fieldIndex, owner._quantityPerUnit);
 				}
 			}
 			return owner._quantityPerUnit;
@@ -446,7 +446,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					sm.SetStringField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._quantityPerUnit,  value);
 					return;
@@ -461,7 +461,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					int fieldIndex = 7 + OpenAccessEnhancedInheritedFieldCount;
 					if (!sm.IsLoaded(owner, fieldIndex))
@@ -477,7 +477,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					sm.SetNullableField<short>(owner, 7 + OpenAccessEnhancedInheritedFieldCount, owner._reorderLevel,  value);
 					return;
@@ -490,7 +490,7 @@ namespace OpenAccessModel
 		public static OpenAccessModel.Supplier OpenAccessEnhancedGet_supplier(Product owner)
 		{
 			StateManager sm = owner.OpenAccessEnhancedStateManager;
-			if ((object)sm != null)
+			if (sm != null)
 			{
 				int fieldIndex = 8 + OpenAccessEnhancedInheritedFieldCount;
 				if (!sm.IsLoaded(owner, fieldIndex))
@@ -503,7 +503,7 @@ namespace OpenAccessModel
 		public static void OpenAccessEnhancedSet_supplier(Product owner, OpenAccessModel.Supplier value)
 		{
 			StateManager sm = owner.OpenAccessEnhancedStateManager;
-			if ((object)sm != null)
+			if (sm != null)
 			{
 				sm.SetObjectField(owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner._supplier, value);
 				return;
@@ -517,7 +517,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					int fieldIndex = 9 + OpenAccessEnhancedInheritedFieldCount;
 					if (!sm.IsLoaded(owner, fieldIndex))
@@ -533,7 +533,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					sm.SetNullableField<int>(owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner._supplierID,  value);
 					return;
@@ -548,7 +548,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					int fieldIndex = 10 + OpenAccessEnhancedInheritedFieldCount;
 					if (!sm.IsLoaded(owner, fieldIndex))
@@ -564,7 +564,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					sm.SetNullableField<decimal>(owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner._unitPrice,  value);
 					return;
@@ -579,7 +579,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					int fieldIndex = 11 + OpenAccessEnhancedInheritedFieldCount;
 					if (!sm.IsLoaded(owner, fieldIndex))
@@ -595,7 +595,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					sm.SetNullableField<short>(owner, 11 + OpenAccessEnhancedInheritedFieldCount, owner._unitsInStock,  value);
 					return;
@@ -610,7 +610,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					int fieldIndex = 12 + OpenAccessEnhancedInheritedFieldCount;
 					if (!sm.IsLoaded(owner, fieldIndex))
@@ -626,7 +626,7 @@ namespace OpenAccessModel
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				StateManager sm = owner.OpenAccessEnhancedStateManager;
-				if ((object)sm != null)
+				if (sm != null)
 				{
 					sm.SetNullableField<short>(owner, 12 + OpenAccessEnhancedInheritedFieldCount, owner._unitsOnOrder,  value);
 					return;
@@ -867,7 +867,7 @@ namespace OpenAccessModel
 			// The cast throws if the id is not an IntIdentity. The key is written to the backing
 			// field directly, bypassing the setter and so creating no change tracking.
 			Telerik.OpenAccess.RT.OID.IntIdentity key = (Telerik.OpenAccess.RT.OID.IntIdentity)id;
-			_productID = (int)key.getKey();
+			_productID = key.getKey();
 		}
 
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
