@@ -295,9 +295,7 @@ namespace OpenAccessModel
 		{
 			// The registry calls this through the CreateInstance delegate, which is why a public
 			// parameterless constructor must remain.
-			global::OpenAccessModel.DomainClass1 result = new global::OpenAccessModel.DomainClass1();
-
-			return result;
+			return new global::OpenAccessModel.DomainClass1();
 		}
 		
 		[global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

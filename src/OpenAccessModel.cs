@@ -112,8 +112,7 @@ namespace OpenAccessModel
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                int inheritedCount = OpenAccessEnhancedInheritedFieldCount;
-                int fieldIndex = 0 + inheritedCount;
+                int fieldIndex = 0 + OpenAccessEnhancedInheritedFieldCount;
                 // Only an unloaded slot goes to the manager, which gets the current field value as
                 // a fallback; once the slot is loaded, the field is returned as is.
                 if (!sm.IsLoaded(owner, fieldIndex))
@@ -130,8 +129,7 @@ namespace OpenAccessModel
             // without assigning the field itself.
             if (sm != null)
             {
-                int inheritedCount = OpenAccessEnhancedInheritedFieldCount;
-                sm.@SetObjectField(owner, 0 + inheritedCount, owner._employees, value);
+                sm.@SetObjectField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._employees, value);
                 return;
             }
 			owner._employees = value;
@@ -143,8 +141,7 @@ namespace OpenAccessModel
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                int inheritedCount = OpenAccessEnhancedInheritedFieldCount;
-                int fieldIndex = 1 + inheritedCount;
+                int fieldIndex = 1 + OpenAccessEnhancedInheritedFieldCount;
                 if (!sm.IsLoaded(owner, fieldIndex))
                     return (OpenAccessModel.Region)sm.@GetObjectField(owner, fieldIndex, owner._region);
             }
@@ -157,8 +154,7 @@ namespace OpenAccessModel
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                int inheritedCount = OpenAccessEnhancedInheritedFieldCount;
-                sm.@SetObjectField(owner, 1 + inheritedCount, owner._region, value);
+                sm.@SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._region, value);
                 return;
             }
 			owner._region = value;
@@ -176,8 +172,7 @@ namespace OpenAccessModel
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    int inheritedCount = OpenAccessEnhancedInheritedFieldCount;
-                    int fieldIndex = 2 + inheritedCount;
+                    int fieldIndex = 2 + OpenAccessEnhancedInheritedFieldCount;
                     if (!sm.IsLoaded(owner, fieldIndex))
                         return sm.@GetField<System.Int32>(owner, fieldIndex, owner._regionID);
                 }
@@ -196,8 +191,7 @@ namespace OpenAccessModel
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    int inheritedCount = OpenAccessEnhancedInheritedFieldCount;
-                    sm.@SetField<System.Int32>(owner, 2 + inheritedCount, owner._regionID, value);
+                    sm.@SetField<System.Int32>(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._regionID, value);
                     return;
                 }
             }
@@ -212,8 +206,7 @@ namespace OpenAccessModel
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    int inheritedCount = OpenAccessEnhancedInheritedFieldCount;
-                    int fieldIndex = 3 + inheritedCount;
+                    int fieldIndex = 3 + OpenAccessEnhancedInheritedFieldCount;
                     if (!sm.IsLoaded(owner, fieldIndex))
                         return sm.@GetStringField(owner, fieldIndex, owner._territoryDescription);
                 }
@@ -229,8 +222,7 @@ namespace OpenAccessModel
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    int inheritedCount = OpenAccessEnhancedInheritedFieldCount;
-                    sm.@SetStringField(owner, 3 + inheritedCount, owner._territoryDescription, value);
+                    sm.@SetStringField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._territoryDescription, value);
                     return;
                 }
             }
@@ -246,10 +238,9 @@ namespace OpenAccessModel
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                int inheritedCount = OpenAccessEnhancedInheritedFieldCount;
                 // Writes to the key are still routed through the manager, so changing the id on a
                 // persistent object is tracked like any other field.
-                sm.@SetStringField(owner, 4 + inheritedCount, owner._territoryID, value);
+                sm.@SetStringField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._territoryID, value);
                 return;
             }
 			owner._territoryID = value;
