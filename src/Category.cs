@@ -443,7 +443,7 @@ namespace OpenAccessModel {
             // Must equal the number of registry entries and the highest local slot + 1, currently
             // 6.
             OpenAccessEnhancedSlotCount = 6;
-            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldsRegistry = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[6];
+            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldsRegistry = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             // Index in this array is the slot number. The boolean arguments differ only for the
             // key (true in the first position) and for picture and products (false in the second
             // position), which matches the lazily loaded fields in the accessors.
@@ -480,9 +480,9 @@ namespace OpenAccessModel {
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount() {
-            // Total managed slots, local plus inherited. It must stay in step with
-            // OpenAccessEnhancedSlotCount and the switch cases.
-            return (6 + OpenAccessEnhancedInheritedFieldCount);
+            // Total managed slots, local plus inherited. It must stay in step with the switch
+            // cases.
+            return (OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

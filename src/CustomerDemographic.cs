@@ -255,7 +255,7 @@ namespace OpenAccessModel {
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount() {
-			return (2 + CustomerDemographic.OpenAccessEnhancedInheritedFieldCount);
+			return (CustomerDemographic.OpenAccessEnhancedSlotCount + CustomerDemographic.OpenAccessEnhancedInheritedFieldCount);
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -1038,7 +1038,7 @@ namespace OpenAccessModel {
       // The array size of 22 must equal OpenAccessEnhancedSlotCount and the number of switch cases
       // in OpenAccessEnhancedReplaceField and OpenAccessEnhancedProvideField. Adding a persistent
       // field means growing all four together.
-      global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] typeManagedFields = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[22];
+      global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] typeManagedFields = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
       // Slots are assigned in alphabetical order of the backing field name (_address = 0,
       // _birthDate = 1, … _titleOfCourtesy = 21), not in declaration order. A new field inserted
       // alphabetically shifts every slot after it, so all accessor constants, switch cases and

@@ -422,12 +422,12 @@ namespace OpenAccessModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         static Territory()
         {
-            // The slot count, the metaDataFields array length, the value returned by
-            // OpenAccessEnhancedGetManagedFieldCount and the switch cases in the replace and
-            // provide methods must all stay at 5. Adding a persistent field means changing all of
-            // them together.
+            // The slot count, which also sizes metaDataFields and the value returned by
+            // OpenAccessEnhancedGetManagedFieldCount, and the switch cases in the replace and
+            // provide methods must all stay at 5. Adding a persistent field means changing them
+            // together.
             OpenAccessEnhancedSlotCount = 5;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] metaDataFields = new  Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[5];
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] metaDataFields = new  Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
 			// Array index equals slot number: employees 0, region 1, regionID 2, description 3,
 			// territoryID 4. The getters and setters hard-code these offsets, so a reorder here
 			// must be matched in every accessor and in both switches.
@@ -446,7 +446,7 @@ namespace OpenAccessModel
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static int OpenAccessEnhancedGetManagedFieldCount() => 5 + OpenAccessEnhancedInheritedFieldCount;
+        public static int OpenAccessEnhancedGetManagedFieldCount() => OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         virtual public void OpenAccessEnhancedCopyKeyFieldsToObjectId(Telerik.OpenAccess.IObjectId id)

@@ -765,7 +765,7 @@ namespace OpenAccessModel
 			// removing a persistent field means updating all four places together, or slot lookups
 			// will miss or hit the wrong field.
 			OpenAccessEnhancedSlotCount = 17;
-			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] registryFields = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[17];
+			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] registryFields = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
 // Each array index is the slot number used by the matching accessor pair and by both switch
 // statements. For example, index 6 is _orderID, and OpenAccessEnhancedSet_orderID passes 6 plus
 // the inherited count. The slots follow the alphabetical order of the field names, so a field

@@ -412,7 +412,7 @@ public class OrderDetail
 		// Must equal the number of registry entries and the count returned by
 		// OpenAccessEnhancedGetManagedFieldCount; all three are 6.
 		OpenAccessEnhancedSlotCount = 6;
-		Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] persistentfieldinfo = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[6];
+		Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] persistentfieldinfo = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
 		// The field names passed to GetField must match the private fields exactly; a renamed
 		// field makes GetField return null for that entry.
 		persistentfieldinfo[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OrderDetail).GetField("_discount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "Discount");
@@ -433,7 +433,7 @@ public class OrderDetail
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public static int OpenAccessEnhancedGetManagedFieldCount()
 	{
-		return 6 + OrderDetail.OpenAccessEnhancedInheritedFieldCount;
+		return OpenAccessEnhancedSlotCount + OrderDetail.OpenAccessEnhancedInheritedFieldCount;
 	}
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]

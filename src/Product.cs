@@ -819,7 +819,7 @@ namespace OpenAccessModel
 			// The value 13 is the number of persistent fields, slots 0 to 12. It must equal the
 			// fieldInfos length, the GetManagedFieldCount value and the switch cases.
 			OpenAccessEnhancedSlotCount = 13;
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[13];
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
 			// Each entry's index is its slot number. The fields are looked up by name through
 			// reflection, so renaming a backing field without updating its string here makes
 			// GetField return null.
@@ -851,7 +851,7 @@ namespace OpenAccessModel
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
 			// The inherited count is 0, so this returns 13, the number of managed fields.
-			return 13 + OpenAccessEnhancedInheritedFieldCount; 
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount; 
 		}
 
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]

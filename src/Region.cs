@@ -329,9 +329,9 @@ namespace OpenAccessModel {
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount() {
-			// Has to equal OpenAccessEnhancedSlotCount plus the inherited count. With nothing
-			// inherited that is 3 + 0 = 3.
-			return (3 + Region.OpenAccessEnhancedInheritedFieldCount);
+			// OpenAccessEnhancedSlotCount plus the inherited count. With nothing inherited that is
+			// 3 + 0 = 3.
+			return (Region.OpenAccessEnhancedSlotCount + Region.OpenAccessEnhancedInheritedFieldCount);
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -298,7 +298,7 @@ namespace OpenAccessModel {
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount() {
-			return (3 + Shipper.OpenAccessEnhancedInheritedFieldCount);
+			return (Shipper.OpenAccessEnhancedSlotCount + Shipper.OpenAccessEnhancedInheritedFieldCount);
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

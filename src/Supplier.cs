@@ -578,7 +578,7 @@ public class Supplier : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
 
    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
    static Supplier() {
-      Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] oaFieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[13];
+      Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] oaFieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
       oaFieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof (OpenAccessModel.Supplier).GetField("_address", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false,  "Address");
       oaFieldInfos[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof (OpenAccessModel.Supplier).GetField("_city", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false,  "City");
       oaFieldInfos[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof (OpenAccessModel.Supplier).GetField("_companyName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false,  "CompanyName");
@@ -607,7 +607,7 @@ public class Supplier : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
    }
 
    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-   public static int OpenAccessEnhancedGetManagedFieldCount () { return 13 + OpenAccessEnhancedInheritedFieldCount; }
+   public static int OpenAccessEnhancedGetManagedFieldCount () { return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount; }
 
    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
    public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId (Telerik.OpenAccess.IObjectId id) {
