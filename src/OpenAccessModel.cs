@@ -39,50 +39,50 @@ namespace OpenAccessModel
         {
             // A detached or never-attached object reports false here, and the other state queries
             // below behave the same way.
-            if (@OpenAccessEnhancedStateManager == null)
+            if (OpenAccessEnhancedStateManager == null)
                 return false;
-            return @OpenAccessEnhancedStateManager.IsPersistent(this);
+            return OpenAccessEnhancedStateManager.IsPersistent(this);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsTransactional()
         {
-            if (@OpenAccessEnhancedStateManager == null)
+            if (OpenAccessEnhancedStateManager == null)
                 return false;
-            return @OpenAccessEnhancedStateManager.IsTransactional(this);
+            return OpenAccessEnhancedStateManager.IsTransactional(this);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsNew()
         {
-            if (@OpenAccessEnhancedStateManager == null)
+            if (OpenAccessEnhancedStateManager == null)
                 return false;
-            return @OpenAccessEnhancedStateManager.IsNew(this);
+            return OpenAccessEnhancedStateManager.IsNew(this);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsDirty(string fieldName)
         {
-            if (@OpenAccessEnhancedStateManager == null)
+            if (OpenAccessEnhancedStateManager == null)
                 return false;
-            return @OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
+            return OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsDeleted()
         {
-            if (@OpenAccessEnhancedStateManager == null)
+            if (OpenAccessEnhancedStateManager == null)
                 return false;
-            return @OpenAccessEnhancedStateManager.IsDeleted(this);
+            return OpenAccessEnhancedStateManager.IsDeleted(this);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void OpenAccessEnhancedMakeDirty(string fieldName)
         {
             // Marking a field dirty on an object with no state manager is silently ignored.
-            if (@OpenAccessEnhancedStateManager == null)
+            if (OpenAccessEnhancedStateManager == null)
                 return;
-            @OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
+            OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -90,17 +90,17 @@ namespace OpenAccessModel
         {
             // Returns null rather than throwing when the object is not managed; the object id
             // getter below does the same.
-            if (@OpenAccessEnhancedStateManager == null)
+            if (OpenAccessEnhancedStateManager == null)
                 return null;
-            return @OpenAccessEnhancedStateManager.GetPersistenceManager(this);
+            return OpenAccessEnhancedStateManager.GetPersistenceManager(this);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId()
         {
-            if (@OpenAccessEnhancedStateManager == null)
+            if (OpenAccessEnhancedStateManager == null)
                 return null;
-            return @OpenAccessEnhancedStateManager.GetObjectId(this);
+            return OpenAccessEnhancedStateManager.GetObjectId(this);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -109,14 +109,14 @@ namespace OpenAccessModel
             // Reference fields skip the flags test used by the scalar getters and ask the state
             // manager about loading whenever one is attached. Without a manager this is a plain
             // field read.
-            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
                 int fieldIndex = 0 + OpenAccessEnhancedInheritedFieldCount;
                 // Only an unloaded slot goes to the manager, which gets the current field value as
                 // a fallback; once the slot is loaded, the field is returned as is.
                 if (!sm.IsLoaded(owner, fieldIndex))
-                    return (System.Collections.Generic.IList<Employee>)sm.@GetObjectField(owner, fieldIndex, owner._employees);
+                    return (System.Collections.Generic.IList<Employee>)sm.GetObjectField(owner, fieldIndex, owner._employees);
             }
 			return owner._employees;
         }
@@ -124,12 +124,12 @@ namespace OpenAccessModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_employees(Territory owner, System.Collections.Generic.IList<Employee> value)
 		{
-            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             // With a manager attached, the manager is the only writer here: the method returns
             // without assigning the field itself.
             if (sm != null)
             {
-                sm.@SetObjectField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._employees, value);
+                sm.SetObjectField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._employees, value);
                 return;
             }
 			owner._employees = value;
@@ -138,12 +138,12 @@ namespace OpenAccessModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static OpenAccessModel.Region OpenAccessEnhancedGet_region(Territory owner)
         {
-            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
                 int fieldIndex = 1 + OpenAccessEnhancedInheritedFieldCount;
                 if (!sm.IsLoaded(owner, fieldIndex))
-                    return (OpenAccessModel.Region)sm.@GetObjectField(owner, fieldIndex, owner._region);
+                    return (OpenAccessModel.Region)sm.GetObjectField(owner, fieldIndex, owner._region);
             }
 			return owner._region;
         }
@@ -151,10 +151,10 @@ namespace OpenAccessModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_region(Territory owner, OpenAccessModel.Region value)
 		{
-            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.@SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._region, value);
+                sm.SetObjectField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._region, value);
                 return;
             }
 			owner._region = value;
@@ -167,14 +167,14 @@ namespace OpenAccessModel
             // fetched lazily; with zero or negative flags the raw field is returned. The setter
             // tests for non-zero instead, so negative flags still route writes through the
             // manager.
-            if (owner.@OpenAccessEnhancedFlags > 0)
+            if (owner.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
                     int fieldIndex = 2 + OpenAccessEnhancedInheritedFieldCount;
                     if (!sm.IsLoaded(owner, fieldIndex))
-                        return sm.@GetField<System.Int32>(owner, fieldIndex, owner._regionID);
+                        return sm.GetField<System.Int32>(owner, fieldIndex, owner._regionID);
                 }
             }
 			return owner._regionID;
@@ -186,12 +186,12 @@ namespace OpenAccessModel
             // Any non-zero flag hands the write to the state manager, which receives both old and
             // new values so it can record the change; with flags at zero the field is written
             // directly and nothing is tracked.
-            if (owner.@OpenAccessEnhancedFlags != 0)
+            if (owner.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.@SetField<System.Int32>(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._regionID, value);
+                    sm.SetField<System.Int32>(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._regionID, value);
                     return;
                 }
             }
@@ -201,14 +201,14 @@ namespace OpenAccessModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static string OpenAccessEnhancedGet_territoryDescription(Territory owner)
         {
-            if (owner.@OpenAccessEnhancedFlags > 0)
+            if (owner.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
                     int fieldIndex = 3 + OpenAccessEnhancedInheritedFieldCount;
                     if (!sm.IsLoaded(owner, fieldIndex))
-                        return sm.@GetStringField(owner, fieldIndex, owner._territoryDescription);
+                        return sm.GetStringField(owner, fieldIndex, owner._territoryDescription);
                 }
             }
 			return owner._territoryDescription;
@@ -217,12 +217,12 @@ namespace OpenAccessModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_territoryDescription(Territory owner, string value)
 		{
-            if (owner.@OpenAccessEnhancedFlags != 0)
+            if (owner.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.@SetStringField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._territoryDescription, value);
+                    sm.SetStringField(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._territoryDescription, value);
                     return;
                 }
             }
@@ -235,12 +235,12 @@ namespace OpenAccessModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_territoryID(Territory owner, string value)
 		{
-            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.@OpenAccessEnhancedStateManager;
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
                 // Writes to the key are still routed through the manager, so changing the id on a
                 // persistent object is tracked like any other field.
-                sm.@SetStringField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._territoryID, value);
+                sm.SetStringField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._territoryID, value);
                 return;
             }
 			owner._territoryID = value;
@@ -249,12 +249,12 @@ namespace OpenAccessModel
         {
             get
             {
-                return @OpenAccessEnhancedGet_territoryID(this);
+                return OpenAccessEnhancedGet_territoryID(this);
             }
 
             set
             {
-                @OpenAccessEnhancedSet_territoryID(this, value);
+                OpenAccessEnhancedSet_territoryID(this, value);
             }
         }
 
@@ -262,12 +262,12 @@ namespace OpenAccessModel
         {
             get
             {
-                return @OpenAccessEnhancedGet_territoryDescription(this);
+                return OpenAccessEnhancedGet_territoryDescription(this);
             }
 
             set
             {
-                @OpenAccessEnhancedSet_territoryDescription(this, value);
+                OpenAccessEnhancedSet_territoryDescription(this, value);
             }
         }
 
@@ -275,12 +275,12 @@ namespace OpenAccessModel
         {
             get
             {
-                return @OpenAccessEnhancedGet_regionID(this);
+                return OpenAccessEnhancedGet_regionID(this);
             }
 
             set
             {
-                @OpenAccessEnhancedSet_regionID(this, value);
+                OpenAccessEnhancedSet_regionID(this, value);
             }
         }
 
@@ -288,12 +288,12 @@ namespace OpenAccessModel
         {
             get
             {
-                return @OpenAccessEnhancedGet_region(this);
+                return OpenAccessEnhancedGet_region(this);
             }
 
             set
             {
-                @OpenAccessEnhancedSet_region(this, value);
+                OpenAccessEnhancedSet_region(this, value);
             }
         }
 
@@ -305,7 +305,7 @@ namespace OpenAccessModel
         {
             get
             {
-                return @OpenAccessEnhancedGet_employees(this);
+                return OpenAccessEnhancedGet_employees(this);
             }
         }
         
@@ -314,10 +314,10 @@ namespace OpenAccessModel
         {
             // An existing manager decides which manager follows it, so a handover can be refused
             // or adjusted; the new manager is assigned directly only when none is set yet.
-            if (@OpenAccessEnhancedStateManager != null)
-                this.@OpenAccessEnhancedStateManager = @OpenAccessEnhancedStateManager.ReplacingStateManager(this, stateManager);
+            if (OpenAccessEnhancedStateManager != null)
+                this.OpenAccessEnhancedStateManager = OpenAccessEnhancedStateManager.ReplacingStateManager(this, stateManager);
             else
-                this.@OpenAccessEnhancedStateManager = stateManager;
+                this.OpenAccessEnhancedStateManager = stateManager;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -330,19 +330,19 @@ namespace OpenAccessModel
             switch(fieldNumber - OpenAccessEnhancedInheritedFieldCount)
             {
                 case 0:
-                    this._employees = (System.Collections.Generic.IList<Employee>)@OpenAccessEnhancedStateManager.@ReplacingObjectField(this, fieldNumber);
+                    this._employees = (System.Collections.Generic.IList<Employee>)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                     break;
                 case 1:
-                    this._region = (OpenAccessModel.Region)@OpenAccessEnhancedStateManager.@ReplacingObjectField(this, fieldNumber);
+                    this._region = (OpenAccessModel.Region)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                     break;
                 case 2:
-                    this._regionID = @OpenAccessEnhancedStateManager.@ReplacingField<int>(this, fieldNumber);
+                    this._regionID = OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
                     break;
                 case 3:
-                    this._territoryDescription = @OpenAccessEnhancedStateManager.@ReplacingStringField(this, fieldNumber);
+                    this._territoryDescription = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 4:
-                    this._territoryID = @OpenAccessEnhancedStateManager.@ReplacingStringField(this, fieldNumber);
+                    this._territoryID = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 default:
                     throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
@@ -355,19 +355,19 @@ namespace OpenAccessModel
             switch(fieldNumber - OpenAccessEnhancedInheritedFieldCount)
             {
                 case 0:
-                    @OpenAccessEnhancedStateManager.@ProvidedObjectField(this, fieldNumber, this._employees);
+                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._employees);
                     break;
                 case 1:
-                    @OpenAccessEnhancedStateManager.@ProvidedObjectField(this, fieldNumber, this._region);
+                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._region);
                     break;
                 case 2:
-                    @OpenAccessEnhancedStateManager.@ProvidedField<int>(this, fieldNumber, this._regionID);
+                    OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, this._regionID);
                     break;
                 case 3:
-                    @OpenAccessEnhancedStateManager.@ProvidedStringField(this, fieldNumber, this._territoryDescription);
+                    OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._territoryDescription);
                     break;
                 case 4:
-                    @OpenAccessEnhancedStateManager.@ProvidedStringField(this, fieldNumber, this._territoryID);
+                    OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._territoryID);
                     break;
                 default:
                     throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
@@ -378,19 +378,19 @@ namespace OpenAccessModel
         virtual public void OpenAccessEnhancedPreSerialize()
         {
             // Nothing to prepare when the object is not attached.
-            if (@OpenAccessEnhancedStateManager == null)
+            if (OpenAccessEnhancedStateManager == null)
                 return;
-            @OpenAccessEnhancedStateManager.PreSerialize(this);
+            OpenAccessEnhancedStateManager.PreSerialize(this);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         virtual public void OpenAccessEnhancedReplaceFlags()
         {
-            if (@OpenAccessEnhancedStateManager == null)
+            if (OpenAccessEnhancedStateManager == null)
                 return;
             // Flags are refreshed from the manager; they decide whether scalar getters and setters
             // go through the manager or the raw field.
-            @OpenAccessEnhancedFlags = @OpenAccessEnhancedStateManager.@ReplacingFlags(this);
+            OpenAccessEnhancedFlags = OpenAccessEnhancedStateManager.ReplacingFlags(this);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -400,7 +400,7 @@ namespace OpenAccessModel
             // single-field method, so one bad number stops the loop partway through.
             for (int i = 0; i < fieldNumbers.Length; i++)
             {
-                @OpenAccessEnhancedReplaceField(fieldNumbers[i]);
+                OpenAccessEnhancedReplaceField(fieldNumbers[i]);
             }
         }
 
@@ -409,7 +409,7 @@ namespace OpenAccessModel
         {
             for (int i = 0; i < fieldNumbers.Length; i++)
             {
-                @OpenAccessEnhancedProvideField(fieldNumbers[i]);
+                OpenAccessEnhancedProvideField(fieldNumbers[i]);
             }
         }
 
@@ -485,9 +485,9 @@ namespace OpenAccessModel
             // does nothing without one. The key is copied last, straight into the field, so no
             // change is recorded for it.
             OpenAccessModel.Territory result = new OpenAccessModel.Territory();
-            @result.OpenAccessEnhancedReplaceStateManager(stateManager);
-            @result.OpenAccessEnhancedReplaceFlags();
-            @result.OpenAccessEnhancedCopyKeyFieldsFromObjectId(id);
+            result.OpenAccessEnhancedReplaceStateManager(stateManager);
+            result.OpenAccessEnhancedReplaceFlags();
+            result.OpenAccessEnhancedCopyKeyFieldsFromObjectId(id);
             return result;
         }
 
@@ -497,8 +497,8 @@ namespace OpenAccessModel
             // This is the same as the overload above except that no key is copied, so TerritoryID
             // stays null until it is assigned.
             OpenAccessModel.Territory result = new OpenAccessModel.Territory();
-            @result.OpenAccessEnhancedReplaceStateManager(stateManager);
-            @result.OpenAccessEnhancedReplaceFlags();
+            result.OpenAccessEnhancedReplaceStateManager(stateManager);
+            result.OpenAccessEnhancedReplaceFlags();
             return result;
         }
     }
